@@ -1,0 +1,13 @@
+using ProtoBuf;
+using DriftwoodIsland;
+
+namespace DriftwoodIsland.Data
+{
+	[ProtoContract(AsReferenceDefault=true)]
+	public class DurationModifier : Modifier
+	{
+		public DurationModifier ()
+		{
+		}
+	}
+}

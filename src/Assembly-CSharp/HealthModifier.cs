@@ -1,0 +1,13 @@
+using ProtoBuf;
+using DriftwoodIsland;
+
+namespace DriftwoodIsland.Data
+{
+	[ProtoContract(AsReferenceDefault=true)]
+	public class HealthModifier : Modifier
+	{
+		public HealthModifier ()
+		{
+		}
+	}
+}

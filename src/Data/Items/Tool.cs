@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using ProtoBuf;
+using DriftwoodIsland;
+
+namespace DriftwoodIsland.Data
+{
+	[ProtoContract(AsReferenceDefault=true)]
+	public class Tool : Item
+	{
+		public Tool ()
+		{
+		}
+		
+		[ProtoMember(1, AsReference=true, DataFormat=ProtoBuf.DataFormat.Group)]
+		public List<SkillModifier> SkillModifiers { get; set; }
+	}
+}

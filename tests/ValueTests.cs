@@ -1,29 +1,17 @@
-using System.IO;
-using ProtoBuf;
 using Xunit;
 
 namespace DriftwoodIsland.Data.Tests
 {
 	public class ValueTests
 	{
-		public static T SaveAndLoad<T>(T saved)
-		{
-			using (var stream = new MemoryStream())
-			{
-				Serializer.Serialize(stream, saved);
-				stream.Position = 0;
-				return Serializer.Deserialize<T>(stream);
-			}
-		}
-
 		[Fact]
 		public void LocalizedTextIsLeftOutWhereItHasAnId()
 		{
 			var withIds = new DescriptionInfo { Title = "Raft", TitleId = 7, Description = "Logs", DescriptionId = 8, Subtitle = "Wet", SubtitleId = 9 };
 			var withoutIds = new DescriptionInfo { Title = "Hut", Description = "Palms", Subtitle = "Dry" };
 
-			var loadedWithIds = SaveAndLoad(withIds);
-			var loadedWithoutIds = SaveAndLoad(withoutIds);
+			var loadedWithIds = SaveLoadTests.SaveAndLoad(withIds);
+			var loadedWithoutIds = SaveLoadTests.SaveAndLoad(withoutIds);
 
 			Assert.Null(loadedWithIds.Title);
 			Assert.Null(loadedWithIds.Description);
@@ -64,8 +52,8 @@ namespace DriftwoodIsland.Data.Tests
 			Assert.True(locked.State);
 			Assert.Equal(0, locked.Count);
 
-			Assert.True(SaveAndLoad(locked).State);
-			Assert.False(SaveAndLoad(new Lock { State = false }).State);
+			Assert.True(SaveLoadTests.SaveAndLoad(locked).State);
+			Assert.False(SaveLoadTests.SaveAndLoad(new Lock { State = false }).State);
 		}
 
 		[Fact]

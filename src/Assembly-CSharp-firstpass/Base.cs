@@ -5,6 +5,14 @@ using System.Collections.Generic;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(Item))]
+	[ProtoInclude(101, typeof(Location))]
+	[ProtoInclude(102, typeof(Person))]
+	[ProtoInclude(103, typeof(Recipe))]
+	[ProtoInclude(104, typeof(Camp))]
+	[ProtoInclude(105, typeof(Map))]
+	[ProtoInclude(106, typeof(Discover))]
+	[ProtoInclude(107, typeof(Search))]
 	public class Base
 	{
 		public Base ()

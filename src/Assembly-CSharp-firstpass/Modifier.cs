@@ -4,6 +4,13 @@ using DriftwoodIsland;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(CostModifier))]
+	[ProtoInclude(101, typeof(DurationModifier))]
+	[ProtoInclude(102, typeof(EnergyModifier))]
+	[ProtoInclude(103, typeof(HealthModifier))]
+	[ProtoInclude(104, typeof(ItemAmountModifier))]
+	[ProtoInclude(105, typeof(ItemModifier))]
+	[ProtoInclude(106, typeof(SkillModifier))]
 	public class Modifier
 	{
 		public Modifier ()

@@ -3,6 +3,10 @@ using ProtoBuf;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(ItemAmount))]
+	[ProtoInclude(101, typeof(Energy))]
+	[ProtoInclude(102, typeof(Health))]
+	[ProtoInclude(103, typeof(Skill))]
 	public class Amount
 	{
 		protected float min;

@@ -4,6 +4,13 @@ using DriftwoodIsland;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(Buff))]
+	[ProtoInclude(101, typeof(Food))]
+	[ProtoInclude(102, typeof(Hat))]
+	[ProtoInclude(103, typeof(Key))]
+	[ProtoInclude(104, typeof(Part))]
+	[ProtoInclude(105, typeof(Resource))]
+	[ProtoInclude(106, typeof(Tool))]
 	public class Item : Base
 	{
 		public Item ()

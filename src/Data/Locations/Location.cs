@@ -4,6 +4,12 @@ using ProtoBuf;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(Build))]
+	[ProtoInclude(101, typeof(Consume))]
+	[ProtoInclude(102, typeof(Explore))]
+	[ProtoInclude(103, typeof(Forage))]
+	[ProtoInclude(104, typeof(Labor))]
+	[ProtoInclude(105, typeof(Rehab))]
 	public class Location : Base
 	{
 		public Location ()

@@ -4,6 +4,8 @@ using ProtoBuf;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(Bird))]
+	[ProtoInclude(101, typeof(Mech))]
 	public class Person : Base
 	{
 		public Person ()

@@ -3,6 +3,8 @@ using ProtoBuf;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(Story))]
+	[ProtoInclude(101, typeof(Want))]
 	public class Recipe : Base
 	{
 		public Recipe ()

@@ -3,6 +3,8 @@ using ProtoBuf;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(CampSlot))]
+	[ProtoInclude(101, typeof(MapSlot))]
 	public class Slot
 	{
 		public Slot ()

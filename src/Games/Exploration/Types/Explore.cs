@@ -4,6 +4,9 @@ using ProtoBuf;
 namespace DriftwoodIsland.Data
 {
 	[ProtoContract(AsReferenceDefault=true)]
+	[ProtoInclude(100, typeof(FriendExplore))]
+	[ProtoInclude(101, typeof(HuntExplore))]
+	[ProtoInclude(102, typeof(PirateExplore))]
 	public class Explore : Location, IBindable
 	{	
 		public Explore ()

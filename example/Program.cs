@@ -43,7 +43,7 @@ foreach (var loaded in island)
 			}
 			break;
 		case Bird b:
-			var at = b.Assignment.Location as Forage;
+			var at = (Forage)b.Assignment.Location;
 			Show("", b, b.Id, $"{b.Points.Max} points");
 			Show("  ", b.Equipment.Hat, b.Equipment.Hat.Id, $"skill modifier max {b.Equipment.Hat.SkillModifiers[0].Max}");
 			Show("  ", b.Skills[0], b.Skills[0].Type, $"{b.Skills[0].Current} of {b.Skills[0].Max}");

@@ -37,6 +37,7 @@ namespace DriftwoodIsland.Data.Tests
 			var charge = Assert.IsType<ItemAmount>(loaded.Charge);
 			Assert.Equal((5f, 0.5f), (charge.Max, charge.Chance));
 			Assert.Same(loadedFood, charge.Item);
+			Assert.Equal(0f, SaveAndLoad(new ItemAmount { Chance = 0 }).Chance);
 		}
 
 		[Fact]
@@ -137,6 +138,7 @@ namespace DriftwoodIsland.Data.Tests
 			Assert.IsType<Bird>(loadedStory.People[0]);
 			Assert.Same(loadedStory.People[0], loadedStory.People[1]);
 			Assert.Equal(("thirst", 4f, 2), (loadedWant.Id, loadedWant.Amount.Max, loadedWant.Version));
+			Assert.Equal(0f, SaveAndLoad(new Story { Progress = 0 }).Progress);
 		}
 	}
 }

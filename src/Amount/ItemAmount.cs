@@ -13,7 +13,7 @@ namespace DriftwoodIsland.Data
 			[ProtoMember(1, DynamicType=true)]
 			public Item Item { get; set; }
 			
-			[ProtoMember(2)]
+			[ProtoMember(2, IsRequired=true)]
 			public float Chance { get; set; }
 		}
 }

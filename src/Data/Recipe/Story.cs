@@ -22,7 +22,7 @@ namespace DriftwoodIsland.Data
 		[ProtoMember(11, AsReference=true, DataFormat=ProtoBuf.DataFormat.Group)]
 		public List<Person> People { get; set; }
 
-		[ProtoMember(12)]
+		[ProtoMember(12, IsRequired=true)]
 		public float Progress { get; set; }
 	}
 }
